@@ -3,9 +3,6 @@
 
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
-using st = global::System;
-using sc = global::System.Collections;
-using grcc = global::Grpc.Core;
 using grpc = global::Grpc.Core;
 using pbc = global::Google.Protobuf.Collections;
 using scg = global::System.Collections.Generic;
